@@ -1,0 +1,43 @@
+using UnityEngine;
+using Boo.Lang;
+
+[System.Serializable]
+[ExecuteInEditMode]
+public class TochScript : MonoBehaviour
+{
+    public CarControleScript carScript;
+    private CarControleNitro nitro;
+    public Rect buttonBrake;
+    public Rect buttonNitro;
+
+    public new virtual void Start()
+    {
+        // Both lookups search the root object of this hierarchy, so the car scripts must sit on
+        // the top-level car object, not on this child.
+        carScript = (CarControleScript)transform.root.gameObject.GetComponent("CarControleScript");
+        nitro = (CarControleNitro)transform.root.gameObject.GetComponent("CarControleNitro");
+    }
+
+    public new virtual void Update()
+    {
+        if (Input.GetKey(KeyCode.Y))
+        {
+            // Sets the flag only; nothing here ever clears it, so braking stays on once pressed.
+            carScript.braked = true;
+        }
+    }
+
+    public new virtual void OnGUI()
+    {
+        // GUI.Button reports true only on the frame of release, so the on-screen button brakes
+        // once per click, unlike the held key.
+        if (GUI.Button(buttonBrake, "Brake"))
+        {
+            carScript.braked = true;
+        }
+    }
+
+    public new virtual void Main()
+    {
+    }
+}
