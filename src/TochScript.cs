@@ -20,11 +20,7 @@ public class TochScript : MonoBehaviour
 
     public new virtual void Update()
     {
-        if (Input.GetKey(KeyCode.Y))
-        {
-            // Sets the flag only; nothing here ever clears it, so braking stays on once pressed.
-            carScript.braked = true;
-        }
+        carScript.braked = Input.GetKey(KeyCode.Y);
     }
 
     public new virtual void OnGUI()
