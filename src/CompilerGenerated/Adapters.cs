@@ -9,12 +9,12 @@ namespace CompilerGenerated
     /// cannot be coerced throws here rather than reaching the callback.
     /// </summary>
     [Serializable]
-    internal sealed class GameObjectHandlerAdapter { protected GameObjectCallback wrappedHandler;  public GameObjectHandlerAdapter(GameObjectCallback from) { this.wrappedHandler = from; }  public void Invoke(object message) { GameObjectCallback handler = this.wrappedHandler; object value = message; if (!(message is GameObject)) value = RuntimeServices.Coerce(value, typeof(GameObject)); handler.Invoke((GameObject) value); }  public static Action<object> Adapt(GameObjectCallback from) { return new Action<object>(new GameObjectHandlerAdapter(from).Invoke);} }
+    internal sealed class GameObjectHandlerAdapter { protected GameObjectCallback wrappedHandler;  public GameObjectHandlerAdapter(GameObjectCallback from) { this.wrappedHandler = from; }  public void Invoke(object message) { if (!(message is GameObject)) message = RuntimeServices.Coerce(message, typeof(GameObject)); this.wrappedHandler.Invoke((GameObject) message); }  public static Action<object> Adapt(GameObjectCallback from) { return new Action<object>(new GameObjectHandlerAdapter(from).Invoke);} }
     /// <summary>
     /// Same coercion rule as the handler adapter, wrapping a notifier instead of a callback.
     /// </summary>
     [Serializable]
-    internal sealed class GameObjectListenerAdapter { protected GameObjectNotifier wrappedListener;  public GameObjectListenerAdapter(GameObjectNotifier from) { this.wrappedListener = from; }  public void Invoke(object message) { GameObjectNotifier listener = this.wrappedListener; object value = message; if (!(message is GameObject)) value = RuntimeServices.Coerce(value, typeof(GameObject)); listener.Invoke((GameObject) value); }  public static Action<object> Adapt(GameObjectNotifier from) { return new Action<object>(new GameObjectListenerAdapter(from).Invoke);} }
+    internal sealed class GameObjectListenerAdapter { protected GameObjectNotifier wrappedListener;  public GameObjectListenerAdapter(GameObjectNotifier from) { this.wrappedListener = from; }  public void Invoke(object message) { if (!(message is GameObject)) message = RuntimeServices.Coerce(message, typeof(GameObject)); this.wrappedListener.Invoke((GameObject) message); }  public static Action<object> Adapt(GameObjectNotifier from) { return new Action<object>(new GameObjectListenerAdapter(from).Invoke);} }
     /// <summary>
     /// Vector3 arrives already typed, so no coercion is needed; the adapter only forwards to the
     /// wrapped callback.
