@@ -10,7 +10,7 @@ public class TochScript : MonoBehaviour
     public Rect buttonBrake;
     public Rect buttonNitro;
 
-    public new virtual void Start()
+    public virtual void Start()
     {
         // Both lookups search the root object of this hierarchy, so the car scripts must sit on
         // the top-level car object, not on this child.
@@ -18,12 +18,12 @@ public class TochScript : MonoBehaviour
         nitro = (CarControleNitro)transform.root.gameObject.GetComponent("CarControleNitro");
     }
 
-    public new virtual void Update()
+    public virtual void Update()
     {
         carScript.braked = Input.GetKey(KeyCode.Y);
     }
 
-    public new virtual void OnGUI()
+    public virtual void OnGUI()
     {
         // GUI.Button reports true only on the frame of release, so the on-screen button brakes
         // once per click, unlike the held key.
@@ -33,7 +33,7 @@ public class TochScript : MonoBehaviour
         }
     }
 
-    public new virtual void Main()
+    public virtual void Main()
     {
     }
 }
